@@ -51,6 +51,9 @@ namespace bmptoepaperGUI
 
                 // The colour and size checks run only when openStuff returns true.
                 Color pix = new Color();
+                // each file starts from N/A, so a colour found in an earlier file is not kept
+                redDrop.Text = "N/A";
+                yelDrop.Text = "N/A";
                 // The outer loop walks rows (w up to Height), the inner loop walks columns. So
                 // GetPixel takes (h, w) as (x, y).
                 for (int w = 0; w < bitmap.Height; w++)
@@ -92,6 +95,7 @@ namespace bmptoepaperGUI
             openFileDialog1.RestoreDirectory = true;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                Bitmap previous = bitmap;
                 // Passing true applies the file's colour profile, so the tone checks see corrected
                 // values.
                 bitmap = new Bitmap(openFileDialog1.FileName, true);
@@ -101,6 +105,9 @@ namespace bmptoepaperGUI
                     fileName2.Text = openFileDialog1.SafeFileName;
                     bitmapCopy = bitmap;
                     bitmapPath = openFileDialog1.FileName;
+                    // the check's image and the previous file's bitmap are no longer needed
+                    img.Dispose();
+                    previous?.Dispose();
                     return true;
                 }
             }
