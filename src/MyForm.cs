@@ -54,13 +54,11 @@ namespace bmptoepaperGUI
                 // each file starts from N/A, so a colour found in an earlier file is not kept
                 redDrop.Text = "N/A";
                 yelDrop.Text = "N/A";
-                // The outer loop walks rows (w up to Height), the inner loop walks columns. So
-                // GetPixel takes (h, w) as (x, y).
-                for (int w = 0; w < bitmap.Height; w++)
+                for (int y = 0; y < bitmap.Height; y++)
                 {
-                    for(int h = 0; h < bitmap.Width; h++)
+                    for(int x = 0; x < bitmap.Width; x++)
                     {
-                        pix = bitmap.GetPixel(h, w);
+                        pix = bitmap.GetPixel(x, y);
                         int red = pix.R;
                         int green = pix.G;
                         int blue = pix.B;
