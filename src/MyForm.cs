@@ -49,8 +49,6 @@ namespace bmptoepaperGUI
 
                 pictureBox2.Image = bitmap;
 
-                // The colour and size checks run only when openStuff returns true.
-                Color pix = new Color();
                 // each file starts from N/A, so a colour found in an earlier file is not kept
                 redDrop.Text = "N/A";
                 yelDrop.Text = "N/A";
@@ -58,7 +56,7 @@ namespace bmptoepaperGUI
                 {
                     for(int x = 0; x < bitmap.Width; x++)
                     {
-                        pix = bitmap.GetPixel(x, y);
+                        Color pix = bitmap.GetPixel(x, y);
                         int red = pix.R;
                         int green = pix.G;
                         int blue = pix.B;
