@@ -45,7 +45,7 @@ namespace bmptoepaperGUI
             if (openStuff())
             {
                 fileName.Visible = true;
-                fileName2.Visible = true; ;
+                fileName2.Visible = true;
 
                 pictureBox2.Image = bitmap;
 
